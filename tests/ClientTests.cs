@@ -113,13 +113,10 @@ namespace www.zenvovo.com.ETLAgent.Tests {
         [Fact]
         public void IntegrationServiceConnection() {
             Assert.Contains("Integration Service", Faults(() => client.pingDIServer(context, new PingDIServerRequest())));
-            InitializeDIServerConnectionRequest initialize = new InitializeDIServerConnectionRequest();
-            initialize.DIServerName = "IS_ETL";
-            initialize.DIServerDomain = "Domain_ETL";
+            InitializeDIServerConnectionRequest initialize = new InitializeDIServerConnectionRequest { DIServerName = "IS_ETL", DIServerDomain = "Domain_ETL" };
             client.initializeDIServerConnection(context, initialize);
             Assert.Equal(EPingState.ALIVE, client.pingDIServer(context, new PingDIServerRequest()));
-            PingDIServerRequest other = new PingDIServerRequest();
-            other.DIServiceInfo = Service("IS_OTHER");
+            PingDIServerRequest other = new PingDIServerRequest { DIServiceInfo = Service("IS_OTHER") };
             Assert.Equal(EPingState.FAIL, client.pingDIServer(context, other));
             DIServerProperties properties = client.getDIServerProperties(context, null);
             Assert.Equal("IS_ETL", properties.DIServerName);
@@ -127,8 +124,7 @@ namespace www.zenvovo.com.ETLAgent.Tests {
             Assert.Equal(EDIServerMode.UNICODE, properties.DIServerMode);
             
             client.startWorkflow(context, Workflow("wf_wait"));
-            MonitorDIServerRequest monitor = new MonitorDIServerRequest();
-            monitor.MonitorMode = EDIServerMonitorMode.RUNNING;
+            MonitorDIServerRequest monitor = new MonitorDIServerRequest { MonitorMode = EDIServerMonitorMode.RUNNING };
             DIServerDetails running = client.monitorDIServer(context, monitor);
             client.stopWorkflow(context, Workflow("wf_wait"));
             Assert.Equal(EDIServerRunStatus.RUNNING, running.DIServerStatus);
@@ -141,10 +137,7 @@ namespace www.zenvovo.com.ETLAgent.Tests {
         
         [Fact]
         public void WorkflowControl() {
-            TypeStartWorkflowExRequest startEx = new TypeStartWorkflowExRequest();
-            startEx.DIServiceInfo = Service("IS_ETL");
-            startEx.FolderName = "SALES";
-            startEx.WorkflowName = "wf_a";
+            TypeStartWorkflowExRequest startEx = new TypeStartWorkflowExRequest { DIServiceInfo = Service("IS_ETL"), FolderName = "SALES", WorkflowName = "wf_a" };
             int runId = client.startWorkflowEx(context, startEx).RunId;
             client.waitTillWorkflowComplete(context, Workflow("wf_a"));
             Assert.Equal(runId, client.getWorkflowDetails(context, Workflow("wf_a")).WorkflowRunId);
@@ -199,39 +192,25 @@ namespace www.zenvovo.com.ETLAgent.Tests {
             WorkflowDetails details = RunToEnd("wf_a");
             Assert.Equal(EWorkflowRunStatus.SUCCEEDED, details.WorkflowRunStatus);
             Assert.Equal(EWorkflowRunType.USER_REQUEST, details.WorkflowRunType);
-            TypeGetWorkflowDetailsExRequest workflowEx = new TypeGetWorkflowDetailsExRequest();
-            workflowEx.DIServiceInfo = Service("IS_ETL");
-            workflowEx.FolderName = "SALES";
-            workflowEx.WorkflowName = "wf_a";
+            TypeGetWorkflowDetailsExRequest workflowEx = new TypeGetWorkflowDetailsExRequest { DIServiceInfo = Service("IS_ETL"), FolderName = "SALES", WorkflowName = "wf_a" };
             Assert.Equal(details.WorkflowRunId, client.getWorkflowDetailsEx(context, workflowEx).WorkflowDetails.Single().WorkflowRunId);
             
             TaskDetails task = client.getTaskDetails(context, Task("wf_a", "s_a"));
             Assert.Equal(ETaskType.SESSION_TASK, task.TaskType);
             Assert.Equal(details.WorkflowRunId, task.WorkflowRunId);
-            TypeGetTaskDetailsExRequest taskEx = new TypeGetTaskDetailsExRequest();
-            taskEx.DIServiceInfo = Service("IS_ETL");
-            taskEx.FolderName = "SALES";
-            taskEx.WorkflowName = "wf_a";
+            TypeGetTaskDetailsExRequest taskEx = new TypeGetTaskDetailsExRequest { DIServiceInfo = Service("IS_ETL"), FolderName = "SALES", WorkflowName = "wf_a" };
             Assert.Equal("s_a", client.getTaskDetailsEx(context, taskEx).TaskDetails.Single().InstanceName);
         }
         
         [Fact]
         public void SessionStatisticsAndPerformanceData() {
             RunToEnd("wf_a");
-            GetSessionStatisticsRequest statistics = new GetSessionStatisticsRequest();
-            statistics.DIServiceInfo = Service("IS_ETL");
-            statistics.FolderName = "SALES";
-            statistics.WorkflowName = "wf_a";
-            statistics.TaskInstancePath = "s_a";
+            GetSessionStatisticsRequest statistics = new GetSessionStatisticsRequest { DIServiceInfo = Service("IS_ETL"), FolderName = "SALES", WorkflowName = "wf_a", TaskInstancePath = "s_a" };
             SessionStatistics counts = client.getSessionStatistics(context, statistics);
             Assert.Equal(3, counts.NumSrcSuccessRows);
             Assert.Equal(2, counts.NumTgtSuccessRows);
             Assert.Equal("id\n1\n2\n", File.ReadAllText(Path.Combine(hub.Folder, "out", "a.csv")));
-            GetSessionPerformanceDataRequest performance = new GetSessionPerformanceDataRequest();
-            performance.DIServiceInfo = Service("IS_ETL");
-            performance.FolderName = "SALES";
-            performance.WorkflowName = "wf_a";
-            performance.TaskInstancePath = "s_a";
+            GetSessionPerformanceDataRequest performance = new GetSessionPerformanceDataRequest { DIServiceInfo = Service("IS_ETL"), FolderName = "SALES", WorkflowName = "wf_a", TaskInstancePath = "s_a" };
             Assert.Equal(new[] { "SourceRowsRead=3", "TargetRowsWritten=2" },
                 client.getSessionPerformanceData(context, performance).PerformanceCounter.Select(c => c.CounterName + "=" + c.CounterValue));
         }
@@ -239,26 +218,14 @@ namespace www.zenvovo.com.ETLAgent.Tests {
         [Fact]
         public void LogsWholeAndBySegments() {
             RunToEnd("wf_a");
-            GetWorkflowLogRequest workflowLog = new GetWorkflowLogRequest();
-            workflowLog.DIServiceInfo = Service("IS_ETL");
-            workflowLog.FolderName = "SALES";
-            workflowLog.WorkflowName = "wf_a";
+            GetWorkflowLogRequest workflowLog = new GetWorkflowLogRequest { DIServiceInfo = Service("IS_ETL"), FolderName = "SALES", WorkflowName = "wf_a" };
             Log log = client.getWorkflowLog(context, workflowLog);
             Assert.Equal(log.Buffer.Length, log.FileSize);
             Assert.Contains("Wrote 2 rows to", log.Buffer);
             
-            GetSessionLogRequest sessionLog = new GetSessionLogRequest();
-            sessionLog.DIServiceInfo = Service("IS_ETL");
-            sessionLog.FolderName = "SALES";
-            sessionLog.WorkflowName = "wf_a";
-            sessionLog.TaskInstancePath = "s_a";
-            StartSessionLogFetchRequest fetch = new StartSessionLogFetchRequest();
-            fetch.DIServiceInfo = Service("IS_ETL");
-            fetch.FolderName = "SALES";
-            fetch.WorkflowName = "wf_a";
-            fetch.TaskInstancePath = "s_a";
-            GetNextLogSegmentRequest next = new GetNextLogSegmentRequest();
-            next.LogHandle = client.startSessionLogFetch(context, fetch);
+            GetSessionLogRequest sessionLog = new GetSessionLogRequest { DIServiceInfo = Service("IS_ETL"), FolderName = "SALES", WorkflowName = "wf_a", TaskInstancePath = "s_a" };
+            StartSessionLogFetchRequest fetch = new StartSessionLogFetchRequest { DIServiceInfo = Service("IS_ETL"), FolderName = "SALES", WorkflowName = "wf_a", TaskInstancePath = "s_a" };
+            GetNextLogSegmentRequest next = new GetNextLogSegmentRequest { LogHandle = client.startSessionLogFetch(context, fetch) };
             StringBuilder segments = new StringBuilder();
             LogSegment segment;
             do {
