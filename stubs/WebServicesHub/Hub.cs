@@ -58,21 +58,14 @@ namespace www.zenvovo.com.ETLAgent.WebServicesHub {
             foreach (string line in File.ReadAllLines(repositoryFile)) {
                 string[] words = line.Split('#')[0].Split((char[])null, StringSplitOptions.RemoveEmptyEntries);
                 if (words.Length == 4 || words.Length == 5) {
-                    TaskDef task = new TaskDef();
-                    task.Folder = words[0];
-                    task.Workflow = words[1];
-                    task.Name = words[2];
-                    task.Paths = words.Skip(3).Select(p => Path.Combine(folder, p)).ToArray();
-                    definitions.Add(task);
+                    definitions.Add(new TaskDef { Folder = words[0], Workflow = words[1], Name = words[2],
+                        Paths = words.Skip(3).Select(p => Path.Combine(folder, p)).ToArray() });
                 }
             }
         }
         
         static FaultException<FaultDetails> Fault(string errorCode, string message) {
-            FaultDetails details = new FaultDetails();
-            details.ErrorCode = errorCode;
-            details.ExtendedDetails = message;
-            return new FaultException<FaultDetails>(details, new FaultReason(message));
+            return new FaultException<FaultDetails>(new FaultDetails { ErrorCode = errorCode, ExtendedDetails = message }, new FaultReason(message));
         }
         
         // The Integration Service that the live session of context initialized, or null.
@@ -129,12 +122,14 @@ namespace www.zenvovo.com.ETLAgent.WebServicesHub {
             return ran;
         }
         
-        TaskRun SessionTask(string folder, string workflow, string task) {
+        TaskDetails SessionTask(string folder, string workflow, string task, out int rowsRead, out int rowsWritten) {
             TaskRun ran = Ran(Latest(folder, workflow), task);
             if (ran.Definition.Paths.Length != 2) {
                 throw Fault("WSH_TASK", "Task " + task + " is not a session");
             }
-            return ran;
+            rowsRead = ran.RowsRead;
+            rowsWritten = ran.RowsWritten;
+            return ran.Details;
         }
         
         // A new latest run of the workflow: all its tasks, those from fromTask on, or fromTask alone.
@@ -151,14 +146,8 @@ namespace www.zenvovo.com.ETLAgent.WebServicesHub {
                 }
                 tasks = tasks.GetRange(first, alone ? 1 : tasks.Count - first);
             }
-            Run run = new Run();
-            run.Tasks = tasks;
-            run.Details = new WorkflowDetails();
-            run.Details.FolderName = folder;
-            run.Details.WorkflowName = workflow;
-            run.Details.WorkflowRunId = ++lastRunId;
-            run.Details.WorkflowRunType = type;
-            run.Details.WorkflowRunStatus = EWorkflowRunStatus.SCHEDULED;
+            Run run = new Run { Tasks = tasks, Details = new WorkflowDetails { FolderName = folder, WorkflowName = workflow,
+                WorkflowRunId = ++lastRunId, WorkflowRunStatus = EWorkflowRunStatus.SCHEDULED, WorkflowRunType = type } };
             runs[folder + "/" + workflow] = run;
             return run;
         }
@@ -201,15 +190,10 @@ namespace www.zenvovo.com.ETLAgent.WebServicesHub {
         
         static TaskRun BeginTask(Run run) {
             TaskDef definition = run.Tasks[run.Next];
-            TaskRun task = new TaskRun();
-            task.Definition = definition;
-            task.Details = new TaskDetails();
-            task.Details.FolderName = definition.Folder;
-            task.Details.WorkflowName = definition.Workflow;
-            task.Details.WorkflowRunId = run.Details.WorkflowRunId;
-            task.Details.InstanceName = definition.Name;
-            task.Details.TaskType = definition.Paths.Length == 2 ? ETaskType.SESSION_TASK : ETaskType.EVENTWAIT_TASK;
-            task.Details.TaskRunStatus = ETaskRunStatus.RUNNING;
+            TaskRun task = new TaskRun { Definition = definition, Details = new TaskDetails {
+                FolderName = definition.Folder, WorkflowName = definition.Workflow, WorkflowRunId = run.Details.WorkflowRunId,
+                TaskRunStatus = ETaskRunStatus.RUNNING, InstanceName = definition.Name,
+                TaskType = definition.Paths.Length == 2 ? ETaskType.SESSION_TASK : ETaskType.EVENTWAIT_TASK } };
             run.Ran.RemoveAll(t => t.Definition == definition);
             run.Ran.Add(task);
             Note(run, task, "Task {0} started", definition.Name);
@@ -269,19 +253,13 @@ namespace www.zenvovo.com.ETLAgent.WebServicesHub {
             Execute(run);
         }
         
-        static DIServerDetails ServerDetails(IEnumerable<WorkflowDetails> workflows, IEnumerable<TaskDetails> tasks) {
-            DIServerDetails details = new DIServerDetails();
-            details.DIServerStatus = EDIServerRunStatus.RUNNING;
-            details.WorkflowDetails = workflows.ToArray();
-            details.TaskDetails = tasks.ToArray();
-            return details;
+        static DIServerDetails ServerDetails(IEnumerable<WorkflowDetails> workflows, IEnumerable<TaskRun> tasks) {
+            return new DIServerDetails { DIServerStatus = EDIServerRunStatus.RUNNING, WorkflowDetails = workflows.ToArray(), TaskDetails = tasks.Select(t => t.Details).ToArray() };
         }
         
         static Log JoinLog(List<string> lines) {
-            Log log = new Log();
-            log.Buffer = string.Join("\n", lines);
-            log.FileSize = log.Buffer.Length;
-            return log;
+            string buffer = string.Join("\n", lines);
+            return new Log { FileSize = buffer.Length, Buffer = buffer };
         }
         
         int StartLogFetch(List<string> lines) {
@@ -297,11 +275,7 @@ namespace www.zenvovo.com.ETLAgent.WebServicesHub {
                 }
                 string sessionId = Guid.NewGuid().ToString("N");
                 sessions[sessionId] = null;
-                LoginResponse response = new LoginResponse();
-                response.Context = new SessionHeader();
-                response.Context.SessionId = sessionId;
-                response.LoginReturn = sessionId;
-                return response;
+                return new LoginResponse { Context = new SessionHeader { SessionId = sessionId }, LoginReturn = sessionId };
             }
         }
         
@@ -334,9 +308,7 @@ namespace www.zenvovo.com.ETLAgent.WebServicesHub {
             lock (gate) {
                 StartWorkflowLogFetchRequest r = request.StartWorkflowLogFetch;
                 Check(request.Context, r.DIServiceInfo);
-                StartWorkflowLogFetchResponse response = new StartWorkflowLogFetchResponse();
-                response.StartWorkflowLogFetchReturn = StartLogFetch(Latest(r.FolderName, r.WorkflowName).Log);
-                return response;
+                return new StartWorkflowLogFetchResponse { StartWorkflowLogFetchReturn = StartLogFetch(Latest(r.FolderName, r.WorkflowName).Log) };
             }
         }
         
@@ -344,9 +316,7 @@ namespace www.zenvovo.com.ETLAgent.WebServicesHub {
             lock (gate) {
                 StartSessionLogFetchRequest r = request.StartSessionLogFetch;
                 Check(request.Context, r.DIServiceInfo);
-                StartSessionLogFetchResponse response = new StartSessionLogFetchResponse();
-                response.StartSessionLogFetchReturn = StartLogFetch(Ran(Latest(r.FolderName, r.WorkflowName), r.TaskInstancePath).Log);
-                return response;
+                return new StartSessionLogFetchResponse { StartSessionLogFetchReturn = StartLogFetch(Ran(Latest(r.FolderName, r.WorkflowName), r.TaskInstancePath).Log) };
             }
         }
         
@@ -358,37 +328,27 @@ namespace www.zenvovo.com.ETLAgent.WebServicesHub {
                 if (!logFetches.TryGetValue(handle, out lines)) {
                     throw Fault("WSH_LOG_HANDLE", "Unknown log handle " + handle);
                 }
-                GetNextLogSegmentResponse response = new GetNextLogSegmentResponse();
-                response.GetNextLogSegmentReturn = new LogSegment();
-                response.GetNextLogSegmentReturn.Buffer = lines.Count > 0 ? lines.Dequeue() : "";
-                response.GetNextLogSegmentReturn.EndOfLog = lines.Count == 0;
-                if (lines.Count == 0) {
+                LogSegment segment = new LogSegment { Buffer = lines.Count > 0 ? lines.Dequeue() : "", EndOfLog = lines.Count == 0 };
+                if (segment.EndOfLog) {
                     logFetches.Remove(handle);
                 }
-                return response;
+                return new GetNextLogSegmentResponse { GetNextLogSegmentReturn = segment };
             }
         }
         
         public pingDIServerResponse pingDIServer(pingDIServerRequest1 request) {
             lock (gate) {
-                pingDIServerResponse response = new pingDIServerResponse();
                 bool alive = Service(Session(request.Context), request.PingDIServer.DIServiceInfo) == ServiceName;
-                response.PingDIServerReturn = alive ? EPingState.ALIVE : EPingState.FAIL;
-                return response;
+                return new pingDIServerResponse { PingDIServerReturn = alive ? EPingState.ALIVE : EPingState.FAIL };
             }
         }
         
         public getDIServerPropertiesResponse getDIServerProperties(getDIServerPropertiesRequest request) {
             lock (gate) {
                 Check(request.Context, request.GetDIServerProperties);
-                getDIServerPropertiesResponse response = new getDIServerPropertiesResponse();
-                response.GetDIServerPropertiesReturn = new DIServerProperties();
-                response.GetDIServerPropertiesReturn.DIServerName = ServiceName;
-                response.GetDIServerPropertiesReturn.Repositoryname = RepositoryName;
-                response.GetDIServerPropertiesReturn.DIServerMode = EDIServerMode.UNICODE;
-                response.GetDIServerPropertiesReturn.DIServerVersion = typeof(Hub).Assembly.GetName().Version.ToString();
-                response.GetDIServerPropertiesReturn.ProductName = "Web services hub stand-in";
-                return response;
+                return new getDIServerPropertiesResponse { GetDIServerPropertiesReturn = new DIServerProperties {
+                    DIServerName = ServiceName, Repositoryname = RepositoryName, DIServerMode = EDIServerMode.UNICODE,
+                    DIServerVersion = typeof(Hub).Assembly.GetName().Version.ToString(), ProductName = "Web services hub stand-in" } };
             }
         }
         
@@ -407,10 +367,7 @@ namespace www.zenvovo.com.ETLAgent.WebServicesHub {
                 Check(request.Context, r.DIServiceInfo);
                 Run run = NewRun(r.FolderName, r.WorkflowName, null, false, EWorkflowRunType.USER_REQUEST);
                 Execute(run);
-                startWorkflowExResponse response = new startWorkflowExResponse();
-                response.StartWorkflowExReturn = new TypeStartWorkflowExResponse();
-                response.StartWorkflowExReturn.RunId = run.Details.WorkflowRunId;
-                return response;
+                return new startWorkflowExResponse { StartWorkflowExReturn = new TypeStartWorkflowExResponse { RunId = run.Details.WorkflowRunId } };
             }
         }
         
@@ -524,9 +481,7 @@ namespace www.zenvovo.com.ETLAgent.WebServicesHub {
                 Check(request.Context, r.DIServiceInfo);
                 List<Run> shown = runs.Values.Where(run => r.MonitorMode == EDIServerMonitorMode.ALL
                     || run.Details.WorkflowRunStatus.ToString() == r.MonitorMode.ToString()).ToList();
-                monitorDIServerResponse response = new monitorDIServerResponse();
-                response.MonitorDIServerReturn = ServerDetails(shown.Select(run => run.Details), shown.SelectMany(run => run.Ran.Select(t => t.Details)));
-                return response;
+                return new monitorDIServerResponse { MonitorDIServerReturn = ServerDetails(shown.Select(run => run.Details), shown.SelectMany(run => run.Ran)) };
             }
         }
         
@@ -534,9 +489,7 @@ namespace www.zenvovo.com.ETLAgent.WebServicesHub {
             lock (gate) {
                 WorkflowRequest r = request.GetWorkflowDetails;
                 Check(request.Context, r.DIServiceInfo);
-                getWorkflowDetailsResponse response = new getWorkflowDetailsResponse();
-                response.GetWorkflowDetailsReturn = Latest(r.FolderName, r.WorkflowName).Details;
-                return response;
+                return new getWorkflowDetailsResponse { GetWorkflowDetailsReturn = Latest(r.FolderName, r.WorkflowName).Details };
             }
         }
         
@@ -544,9 +497,7 @@ namespace www.zenvovo.com.ETLAgent.WebServicesHub {
             lock (gate) {
                 TypeGetWorkflowDetailsExRequest r = request.GetWorkflowDetailsEx;
                 Check(request.Context, r.DIServiceInfo);
-                getWorkflowDetailsExResponse response = new getWorkflowDetailsExResponse();
-                response.GetWorkflowDetailsExReturn = ServerDetails(new[] { Latest(r.FolderName, r.WorkflowName).Details }, new TaskDetails[0]);
-                return response;
+                return new getWorkflowDetailsExResponse { GetWorkflowDetailsExReturn = ServerDetails(new[] { Latest(r.FolderName, r.WorkflowName).Details }, new TaskRun[0]) };
             }
         }
         
@@ -554,9 +505,7 @@ namespace www.zenvovo.com.ETLAgent.WebServicesHub {
             lock (gate) {
                 TaskRequest r = request.GetTaskDetails;
                 Check(request.Context, r.DIServiceInfo);
-                getTaskDetailsResponse response = new getTaskDetailsResponse();
-                response.GetTaskDetailsReturn = Ran(Latest(r.FolderName, r.WorkflowName), r.TaskInstancePath).Details;
-                return response;
+                return new getTaskDetailsResponse { GetTaskDetailsReturn = Ran(Latest(r.FolderName, r.WorkflowName), r.TaskInstancePath).Details };
             }
         }
         
@@ -566,9 +515,7 @@ namespace www.zenvovo.com.ETLAgent.WebServicesHub {
                 Check(request.Context, r.DIServiceInfo);
                 Run run = Latest(r.FolderName, r.WorkflowName);
                 List<TaskRun> tasks = string.IsNullOrEmpty(r.TaskInstancePath) ? run.Ran : new List<TaskRun> { Ran(run, r.TaskInstancePath) };
-                getTaskDetailsExResponse response = new getTaskDetailsExResponse();
-                response.GetTaskDetailsExReturn = ServerDetails(new WorkflowDetails[0], tasks.Select(t => t.Details));
-                return response;
+                return new getTaskDetailsExResponse { GetTaskDetailsExReturn = ServerDetails(new WorkflowDetails[0], tasks) };
             }
         }
         
@@ -576,20 +523,11 @@ namespace www.zenvovo.com.ETLAgent.WebServicesHub {
             lock (gate) {
                 GetSessionStatisticsRequest r = request.GetSessionStatistics;
                 Check(request.Context, r.DIServiceInfo);
-                TaskRun task = SessionTask(r.FolderName, r.WorkflowName, r.TaskInstancePath);
-                SessionStatistics statistics = new SessionStatistics();
-                statistics.FolderName = task.Details.FolderName;
-                statistics.WorkflowName = task.Details.WorkflowName;
-                statistics.WorkflowRunId = task.Details.WorkflowRunId;
-                statistics.InstanceName = task.Details.InstanceName;
-                statistics.TaskRunStatus = task.Details.TaskRunStatus;
-                statistics.NumSrcSuccessRows = task.RowsRead;
-                statistics.NumTgtSuccessRows = task.RowsWritten;
-                statistics.FirstErrorCode = task.Details.RunErrorCode;
-                statistics.FirstErrorMessage = task.Details.RunErrorMessage;
-                getSessionStatisticsResponse response = new getSessionStatisticsResponse();
-                response.GetSessionStatisticsReturn = statistics;
-                return response;
+                TaskDetails task = SessionTask(r.FolderName, r.WorkflowName, r.TaskInstancePath, out int read, out int written);
+                return new getSessionStatisticsResponse { GetSessionStatisticsReturn = new SessionStatistics {
+                    FolderName = task.FolderName, WorkflowName = task.WorkflowName, WorkflowRunId = task.WorkflowRunId,
+                    InstanceName = task.InstanceName, TaskRunStatus = task.TaskRunStatus, NumSrcSuccessRows = read,
+                    NumTgtSuccessRows = written, FirstErrorCode = task.RunErrorCode, FirstErrorMessage = task.RunErrorMessage } };
             }
         }
         
@@ -597,20 +535,12 @@ namespace www.zenvovo.com.ETLAgent.WebServicesHub {
             lock (gate) {
                 GetSessionPerformanceDataRequest r = request.GetSessionPerformanceData;
                 Check(request.Context, r.DIServiceInfo);
-                TaskRun task = SessionTask(r.FolderName, r.WorkflowName, r.TaskInstancePath);
-                SessionPerformanceData data = new SessionPerformanceData();
-                data.FolderName = task.Details.FolderName;
-                data.WorkflowName = task.Details.WorkflowName;
-                data.InstanceName = task.Details.InstanceName;
-                data.TaskRunStatus = task.Details.TaskRunStatus;
-                data.PerformanceCounter = new PerformanceCounter[] { new PerformanceCounter(), new PerformanceCounter() };
-                data.PerformanceCounter[0].CounterName = "SourceRowsRead";
-                data.PerformanceCounter[0].CounterValue = task.RowsRead;
-                data.PerformanceCounter[1].CounterName = "TargetRowsWritten";
-                data.PerformanceCounter[1].CounterValue = task.RowsWritten;
-                getSessionPerformanceDataResponse response = new getSessionPerformanceDataResponse();
-                response.GetSessionPerformanceDataReturn = data;
-                return response;
+                TaskDetails task = SessionTask(r.FolderName, r.WorkflowName, r.TaskInstancePath, out int read, out int written);
+                return new getSessionPerformanceDataResponse { GetSessionPerformanceDataReturn = new SessionPerformanceData {
+                    FolderName = task.FolderName, WorkflowName = task.WorkflowName, InstanceName = task.InstanceName, TaskRunStatus = task.TaskRunStatus,
+                    PerformanceCounter = new[] {
+                        new PerformanceCounter { CounterName = "SourceRowsRead", CounterValue = read },
+                        new PerformanceCounter { CounterName = "TargetRowsWritten", CounterValue = written } } } };
             }
         }
         
@@ -618,9 +548,7 @@ namespace www.zenvovo.com.ETLAgent.WebServicesHub {
             lock (gate) {
                 GetWorkflowLogRequest r = request.GetWorkflowLog;
                 Check(request.Context, r.DIServiceInfo);
-                getWorkflowLogResponse response = new getWorkflowLogResponse();
-                response.GetWorkflowLogReturn = JoinLog(Latest(r.FolderName, r.WorkflowName).Log);
-                return response;
+                return new getWorkflowLogResponse { GetWorkflowLogReturn = JoinLog(Latest(r.FolderName, r.WorkflowName).Log) };
             }
         }
         
@@ -628,9 +556,7 @@ namespace www.zenvovo.com.ETLAgent.WebServicesHub {
             lock (gate) {
                 GetSessionLogRequest r = request.GetSessionLog;
                 Check(request.Context, r.DIServiceInfo);
-                getSessionLogResponse response = new getSessionLogResponse();
-                response.GetSessionLogReturn = JoinLog(Ran(Latest(r.FolderName, r.WorkflowName), r.TaskInstancePath).Log);
-                return response;
+                return new getSessionLogResponse { GetSessionLogReturn = JoinLog(Ran(Latest(r.FolderName, r.WorkflowName), r.TaskInstancePath).Log) };
             }
         }
     }
