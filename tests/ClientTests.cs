@@ -215,6 +215,16 @@ namespace www.zenvovo.com.ETLAgent.Tests {
                 client.getSessionPerformanceData(context, performance).PerformanceCounter.Select(c => c.CounterName + "=" + c.CounterValue));
         }
         
+        string Segments(GetNextLogSegmentRequest next) {
+            StringBuilder segments = new StringBuilder();
+            LogSegment segment;
+            do {
+                segment = client.getNextLogSegment(context, next);
+                segments.Append(segments.Length > 0 ? "\n" : "").Append(segment.Buffer);
+            } while (!segment.EndOfLog);
+            return segments.ToString();
+        }
+        
         [Fact]
         public void LogsWholeAndBySegments() {
             RunToEnd("wf_a");
@@ -226,13 +236,9 @@ namespace www.zenvovo.com.ETLAgent.Tests {
             GetSessionLogRequest sessionLog = new GetSessionLogRequest { DIServiceInfo = Service("IS_ETL"), FolderName = "SALES", WorkflowName = "wf_a", TaskInstancePath = "s_a" };
             StartSessionLogFetchRequest fetch = new StartSessionLogFetchRequest { DIServiceInfo = Service("IS_ETL"), FolderName = "SALES", WorkflowName = "wf_a", TaskInstancePath = "s_a" };
             GetNextLogSegmentRequest next = new GetNextLogSegmentRequest { LogHandle = client.startSessionLogFetch(context, fetch) };
-            StringBuilder segments = new StringBuilder();
-            LogSegment segment;
-            do {
-                segment = client.getNextLogSegment(context, next);
-                segments.Append(segments.Length > 0 ? "\n" : "").Append(segment.Buffer);
-            } while (!segment.EndOfLog);
-            Assert.Equal(client.getSessionLog(context, sessionLog).Buffer, segments.ToString());
+            Assert.Equal(client.getSessionLog(context, sessionLog).Buffer, Segments(next));
+            next.LogHandle = client.startWorkflowLogFetch(context, new StartWorkflowLogFetchRequest { DIServiceInfo = Service("IS_ETL"), FolderName = "SALES", WorkflowName = "wf_a" });
+            Assert.Equal(log.Buffer, Segments(next));
             Assert.Contains("Unknown log handle", Faults(() => client.getNextLogSegment(context, next)));
         }
         
