@@ -18,7 +18,7 @@ namespace www.zenvovo.com.ETLAgent.Tests {
         
         // Runs the built program as the README starts it; returns its exit code and what it printed.
         static Tuple<int, string> RunProgram(string root) {
-            ProcessStartInfo start = new ProcessStartInfo("dotnet", "run --no-build --project 001_wwwzenvovocomTestClientFacade");
+            ProcessStartInfo start = new ProcessStartInfo("dotnet", "run --no-build --project TestClientFacade");
             start.WorkingDirectory = root;
             start.RedirectStandardOutput = true;
             start.RedirectStandardError = true;
@@ -33,7 +33,7 @@ namespace www.zenvovo.com.ETLAgent.Tests {
         [Fact]
         public void ProgramRunsTheConfiguredWorkflowsAndEndsOnAFailure() {
             string root = Root();
-            string url = XDocument.Load(Path.Combine(root, "001_wwwzenvovocomTestClientFacade", "App.config")).Descendants("add")
+            string url = XDocument.Load(Path.Combine(root, "TestClientFacade", "App.config")).Descendants("add")
                 .Single(e => (string)e.Attribute("key") == "DataIntegrationUrl").Attribute("value").Value;
             string folder = Directory.CreateTempSubdirectory().FullName;
             Directory.CreateDirectory(Path.Combine(folder, "data"));
